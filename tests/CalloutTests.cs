@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
+using System.Threading.Tasks;
 using System.Web;
 using System.Web.SessionState;
 using System.Xml;
@@ -202,7 +203,7 @@ public class CalloutTests
         var items = new Dictionary<string, object>();
         var state = new VWRequestState();
         AsyncCallback done = r => { };
-        IAsyncResult result = done.BeginInvoke(null, null, null);
+        IAsyncResult result = Task.CompletedTask;
         IContext context = (IContext)callout;
         ISessionManager manager = new SessionManager();
         IMessage message = manager.GetMessageObject();
@@ -226,7 +227,6 @@ public class CalloutTests
         Assert.True(callout.EndPerformTask_After_ExecuteService(result, ref items, ref context, ref manager, ref message, ref launcher, ref broker, ref serviceResult));
         Assert.True(callout.EndPerformTask_End(result, ref items, ref context, ref manager, ref message, ref launcher, ref broker, ref serviceResult));
         Assert.True(callout.EndPerformTask_ErrHdlr(result, ref items, ref error));
-        done.EndInvoke(result);
     }
 
     [Theory, MemberData(nameof(Classes))]
