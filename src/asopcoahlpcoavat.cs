@@ -143,7 +143,7 @@ namespace asopcoaaddcoa_
         {
             // Starting at true means a task runs normally unless code added here sets this to
             // false.
-            bool IReturn = true;
+            bool bReturn = true;
             // C# requires an out parameter to be assigned before any return. It is set before the
             // try so that a path which leaves through the catch also satisfies that rule. An empty
             // URL is the neutral target.
@@ -157,7 +157,7 @@ namespace asopcoaaddcoa_
                 throw new Exception(objException.Message, objException);
             }
 
-            return IReturn;
+            return bReturn;
         }
 
         /// <summary>
@@ -299,7 +299,7 @@ namespace asopcoaaddcoa_
         /// <returns>String</returns>
         public string GetDisplayURL(string sTabName)
         {
-            string IReturn = String.Empty;
+            string sReturn = String.Empty;
             try
             {
             }
@@ -309,7 +309,7 @@ namespace asopcoaaddcoa_
                 throw new Exception(objException.Message, objException);
             }
 
-            return IReturn;
+            return sReturn;
         }
 
         /// <summary>
@@ -1261,7 +1261,7 @@ namespace asopcoaaddcoa_
         public bool PerformTask_Start(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems)
         {
             // true lets the task carry on to its next phase.
-            bool IReturn = true;
+            bool bReturn = true;
             // The out parameter is assigned before the try so that the "return false" path in the
             // catch still leaves it set.
             sTargetURL = "";
@@ -1279,7 +1279,7 @@ namespace asopcoaaddcoa_
                 return false;
             }
 
-            return IReturn;
+            return bReturn;
         }
 
         /// <param name="sControlID">String</param>
@@ -1290,7 +1290,7 @@ namespace asopcoaaddcoa_
         /// <returns>Boolean</returns>
         public bool PerformTask_Start(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems)
         {
-            bool IReturn = true;
+            bool bReturn = true;
             sTargetURL = "";
             try
             {
@@ -1301,7 +1301,7 @@ namespace asopcoaaddcoa_
                 return false;
             }
 
-            return IReturn;
+            return bReturn;
         }
 
         /// <param name="sControlID">String</param>
@@ -1319,7 +1319,7 @@ namespace asopcoaaddcoa_
         {
             // IMsg, IHandler and IDBroker arrive by ref along with the session and context. A
             // phase may swap any of them for the rest of the task.
-            bool IReturn = true;
+            bool bReturn = true;
             sTargetURL = "";
             try
             {
@@ -1330,7 +1330,7 @@ namespace asopcoaaddcoa_
                 return false;
             }
 
-            return IReturn;
+            return bReturn;
         }
 
         /// <param name="sControlID">String</param>
@@ -1346,7 +1346,7 @@ namespace asopcoaaddcoa_
         /// <returns>Boolean</returns>
         public bool PerformTask_After_Context(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
-            bool IReturn = true;
+            bool bReturn = true;
             sTargetURL = "";
             try
             {
@@ -1357,7 +1357,7 @@ namespace asopcoaaddcoa_
                 return false;
             }
 
-            return IReturn;
+            return bReturn;
         }
 
         /// <param name="sControlID">String</param>
@@ -1373,7 +1373,7 @@ namespace asopcoaaddcoa_
         /// <returns>Boolean</returns>
         public bool PerformTask_Before_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
-            bool IReturn = true;
+            bool bReturn = true;
             sTargetURL = "";
             try
             {
@@ -1384,7 +1384,7 @@ namespace asopcoaaddcoa_
                 return false;
             }
 
-            return IReturn;
+            return bReturn;
         }
 
         /// <param name="sControlID">String</param>
@@ -1400,7 +1400,7 @@ namespace asopcoaaddcoa_
         /// <returns>Boolean</returns>
         public bool PerformTask_Before_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
-            bool IReturn = true;
+            bool bReturn = true;
             sTargetURL = "";
             try
             {
@@ -1411,7 +1411,7 @@ namespace asopcoaaddcoa_
                 return false;
             }
 
-            return IReturn;
+            return bReturn;
         }
 
         /// <param name="sControlID">String</param>
@@ -1430,7 +1430,7 @@ namespace asopcoaaddcoa_
         {
             // bServiceResult is ref. This phase can override the outcome the service call reported
             // before later phases see it.
-            bool IReturn = true;
+            bool bReturn = true;
             sTargetURL = "";
             try
             {
@@ -1441,7 +1441,7 @@ namespace asopcoaaddcoa_
                 return false;
             }
 
-            return IReturn;
+            return bReturn;
         }
 
         /// <param name="sControlID">String</param>
@@ -1458,7 +1458,7 @@ namespace asopcoaaddcoa_
         /// <returns>Boolean</returns>
         public bool PerformTask_After_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
-            bool IReturn = true;
+            bool bReturn = true;
             sTargetURL = "";
             try
             {
@@ -1469,7 +1469,7 @@ namespace asopcoaaddcoa_
                 return false;
             }
 
-            return IReturn;
+            return bReturn;
         }
 
         /// <param name="sControlID">String</param>
@@ -1486,7 +1486,7 @@ namespace asopcoaaddcoa_
         /// <returns>Boolean</returns>
         public bool PerformTask_End(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
-            bool IReturn = true;
+            bool bReturn = true;
             sTargetURL = "";
             try
             {
@@ -1497,7 +1497,7 @@ namespace asopcoaaddcoa_
                 return false;
             }
 
-            return IReturn;
+            return bReturn;
         }
 
         /// <param name="sControlID">String</param>
@@ -1514,7 +1514,7 @@ namespace asopcoaaddcoa_
         /// <returns>Boolean</returns>
         public bool PerformTask_End(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
-            bool IReturn = true;
+            bool bReturn = true;
             sTargetURL = "";
             try
             {
@@ -1525,7 +1525,7 @@ namespace asopcoaaddcoa_
                 return false;
             }
 
-            return IReturn;
+            return bReturn;
         }
 
         /// <param name="sControlID">String</param>
@@ -1540,7 +1540,7 @@ namespace asopcoaaddcoa_
             // An _ErrHdlr phase that returns true reports that the error was handled as far as
             // this hook is concerned. The shown code does not say what the caller then does with
             // ex.
-            bool IReturn = true;
+            bool bReturn = true;
             sTargetURL = "";
             try
             {
@@ -1551,7 +1551,7 @@ namespace asopcoaaddcoa_
                 return false;
             }
 
-            return IReturn;
+            return bReturn;
         }
 
         /// <param name="sControlID">String</param>
@@ -1563,7 +1563,7 @@ namespace asopcoaaddcoa_
         /// <returns>Boolean</returns>
         public bool PerformTask_ErrHdlr(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref Exception ex)
         {
-            bool IReturn = true;
+            bool bReturn = true;
             sTargetURL = "";
             try
             {
@@ -1574,7 +1574,7 @@ namespace asopcoaaddcoa_
                 return false;
             }
 
-            return IReturn;
+            return bReturn;
         }
 
         /// <param name="sTabName">String</param>
@@ -2360,7 +2360,7 @@ namespace asopcoaaddcoa_
         public string GetDisplayURL_Start(ref string sTabName)
         {
             // An empty string is the neutral display URL for any tab.
-            string IReturn = string.Empty;
+            string sReturn = string.Empty;
             try
             {
             }
@@ -2370,14 +2370,14 @@ namespace asopcoaaddcoa_
                 throw new Exception(objException.Message, objException);
             }
 
-            return IReturn;
+            return sReturn;
         }
 
         /// <param name="sTabName">String</param>
         /// <returns>String</returns>
         public string GetDisplayURL_End(ref string sTabName)
         {
-            string IReturn = string.Empty;
+            string sReturn = string.Empty;
             try
             {
             }
@@ -2387,7 +2387,7 @@ namespace asopcoaaddcoa_
                 throw new Exception(objException.Message, objException);
             }
 
-            return IReturn;
+            return sReturn;
         }
 
         /// <param name="sTabName">String</param>
@@ -2395,7 +2395,7 @@ namespace asopcoaaddcoa_
         /// <returns>String</returns>
         public string GetDisplayURL_ErrHdlr(ref string sTabName, ref Exception ex)
         {
-            string IReturn = string.Empty;
+            string sReturn = string.Empty;
             try
             {
             }
@@ -2405,7 +2405,7 @@ namespace asopcoaaddcoa_
                 throw new Exception(objException.Message, objException);
             }
 
-            return IReturn;
+            return sReturn;
         }
 
         /// <param name="sServiceName">string</param>
