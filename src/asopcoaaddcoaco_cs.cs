@@ -512,7 +512,7 @@ public void FillMessageObject( string sMethod, string sErrNumber, string sErrMes
 // HttpContext, no session, or no object under that key, is caught and dropped. Callers therefore
 // never see an error from recording, and the exception they go on to rethrow stays the one that
 // reached them.
-try{ ISessionManager oISManager = (ISessionManager) System.Web.HttpContext.Current.Session["SessionManager"]; IMessage imessageO = oISManager.GetMessageObject();imessageO.AddMessage(sErrNumber, sErrMessage, sMethod , "" ,"5");}catch(Exception){ }}
+try{ ISessionManager oISManager = (ISessionManager) System.Web.HttpContext.Current.Session["SessionManager"]; IMessage oIMessage = oISManager.GetMessageObject();oIMessage.AddMessage(sErrNumber, sErrMessage, sMethod , "" ,"5");}catch(Exception){ }}
 /// <summary>
 /// The asynchronous Begin and End hooks have no try/catch and make no message call. Each returns
 /// true so the asynchronous flow continues, and any exception added later would reach the host
